@@ -1,15 +1,5 @@
-using DraleNor.BuiltInTags;
-using DraleNor.Dimensions;
 using DraleNor.Geometry;
-using DraleNor.Geometry.Points;
-using DraleNor.Geometry.PolyCurve;
-using DraleNor.Revit.CategoryExtensions;
-using DraleNor.Revit.Geometry;
-using DraleNor.Revit.PolyCurveExtensions;
-using DraleNor.Revit.Tags;
-using DraleNor.Tags;
 using Autodesk.Revit.DB;
-using Autodesk.Revit.DB.Structure;
 
 namespace DraleNor.Revit.FramingDimensioning.BusinessLogic.Measure.ElementMeasurers {
     /// <summary>

@@ -4,7 +4,6 @@ using DraleNor.ElementExtentions;
 using DraleNor.Revit.FramingDimensioning.BusinessLogic.Model.Rule;
 using DraleNor.Revit.FramingDimensioning.DataAccess.Repositories;
 using System.Collections.Generic;
-using Autodesk.Revit.DB.Structure;
 
 namespace DraleNor.Revit.FramingDimensioning.BusinessLogic.Measure.ElementMeasurers
 {

@@ -1,0 +1,7 @@
+namespace DraleNor.Revit.FramingDimensioning.Common.Factories
+{
+    public interface IFactory<T, TArg>
+    {
+        T Create(TArg arg);
+    }
+}

@@ -1,0 +1,14 @@
+using Autodesk.Revit.UI;
+
+namespace DraleNor.ElementExtentions
+{
+    public class DocumentContainer
+    {
+        public DocumentContainer(UIDocument uiDoc)
+        {
+            UiDoc = uiDoc;
+        }
+
+        public UIDocument UiDoc { get; }
+    }
+}

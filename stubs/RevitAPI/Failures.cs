@@ -1,0 +1,39 @@
+// Plain stand-in of the Revit host's failure processing (RevitAPI), not the real API: a
+// FailuresAccessor is made with its failure messages, each with its definition id and the
+// resolution types already attempted.
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Autodesk.Revit.DB
+{
+    public class FailureDefinitionId;
+
+    public static class BuiltInFailures
+    {
+        public static class FamilyFailures
+        {
+            public static FailureDefinitionId CannotMakeTypeCB { get; } = new();
+        }
+    }
+
+    public enum FailureResolutionType { Default, DeleteElements, FixElements }
+
+    public enum FailureProcessingResult { Continue, WaitForUserInput }
+
+    public class FailureMessageAccessor(FailureDefinitionId definitionId, params FailureResolutionType[] attemptedResolutionTypes)
+    {
+        internal IList<FailureResolutionType> AttemptedResolutionTypes { get; } = attemptedResolutionTypes;
+        public FailureDefinitionId GetFailureDefinitionId() => definitionId;
+    }
+
+    public class FailuresAccessor(params FailureMessageAccessor[] failureMessages)
+    {
+        public IList<FailureMessageAccessor> GetFailureMessages() => failureMessages.ToList();
+        public IList<FailureResolutionType> GetAttemptedResolutionTypes(FailureMessageAccessor message) => message.AttemptedResolutionTypes;
+    }
+
+    public interface IFailuresPreprocessor
+    {
+        FailureProcessingResult PreprocessFailures(FailuresAccessor failuresAccessor);
+    }
+}
