@@ -35,11 +35,13 @@ public class IntersectionTests
         var doc = new Document();
         var moved = Stud(doc, 0);
         var plain = Stud(doc, 2);
-        Element across = new FamilySymbol(doc) { Location = new LocationCurve(Line.CreateBound(new XYZ(0, 0, 3), new XYZ(5, 0, 3))) };
+        Element slanted = new FamilySymbol(doc) { Location = new LocationCurve(Line.CreateBound(XYZ.Zero, new XYZ(5, 0, 10))) };
+        Element above = new FamilySymbol(doc) { Location = new LocationCurve(Line.CreateBound(new XYZ(3, 0, 4), new XYZ(3, 0, 10))) };
         var searcher = new CountingSearcher([
             Tuple.Create(moved, Transform.CreateTranslation(new XYZ(1, 0, 0))),
             Tuple.Create(plain, Transform.Identity),
-            Tuple.Create(across, Transform.Identity)]);
+            Tuple.Create(slanted, Transform.Identity),
+            Tuple.Create(above, Transform.Identity)]);
         var finder = new IntersectionsFinder(new ElementHost(new FamilySymbol(doc)), new SDRule(), searcher);
 
         var found = finder.FindIntersections(null, Planes, [new XYZ(0, 0, -2)]).ToList();
