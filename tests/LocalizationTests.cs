@@ -80,7 +80,7 @@ public class LocalizationTests
     }
 
     [Fact]
-    public void CantReplaceWarningSwallowerWaitsOnlyForUnresolvableFailures()
+    public void CantReplaceWarningSwallowerRollsBackOnlyUnresolvableFailures()
     {
         var swallower = new CantReplaceWarningSwallower();
         var other = new FailureDefinitionId();
@@ -88,9 +88,9 @@ public class LocalizationTests
         Assert.Equal(FailureProcessingResult.Continue, swallower.PreprocessFailures(new FailuresAccessor()));
         Assert.Equal(FailureProcessingResult.Continue, swallower.PreprocessFailures(new FailuresAccessor(
             new FailureMessageAccessor(other, FailureResolutionType.Default, FailureResolutionType.DeleteElements))));
-        Assert.Equal(FailureProcessingResult.WaitForUserInput, swallower.PreprocessFailures(new FailuresAccessor(
+        Assert.Equal(FailureProcessingResult.ProceedWithRollBack, swallower.PreprocessFailures(new FailuresAccessor(
             new FailureMessageAccessor(other, FailureResolutionType.Default, FailureResolutionType.DeleteElements, FailureResolutionType.FixElements))));
-        Assert.Equal(FailureProcessingResult.WaitForUserInput, swallower.PreprocessFailures(new FailuresAccessor(
+        Assert.Equal(FailureProcessingResult.Continue, swallower.PreprocessFailures(new FailuresAccessor(
             new FailureMessageAccessor(other), new FailureMessageAccessor(BuiltInFailures.FamilyFailures.CannotMakeTypeCB))));
     }
 

@@ -1,9 +1,11 @@
+using System.Collections.Generic;
 using System.Linq;
 using Autodesk.Revit.DB;
 using DraleNor.BimCore.Services.ElementProviders;
 using DraleNor.CncUtils.Model.FileNamimg.Providers;
 using DraleNor.CncWood.Service.CncDataFormat;
 using DraleNor.ElementExtentions.StorageClasses;
+using DraleNor.ElementExtentions.StorageClasses.CNC.DataClasses;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -40,6 +42,22 @@ public class StorageAndProvidersTests
         data.Delete(inserted);
 
         Assert.Equal(new[] { kept, second }, data.Items);
+    }
+
+    [Fact]
+    public void CncCommandInfoTellsBoundViewsOfEachChange()
+    {
+        var info = new CncCommandInfo();
+        var changed = new List<string>();
+        info.PropertyChanged += (_, e) => changed.Add(e.PropertyName);
+
+        info.Command = CncCommand.None;
+        info.CommandCode = "D1";
+        info.DimensionFromStartEnd = 1;
+        info.CommandTolerance = 2;
+        info.CommandLength = 3;
+
+        Assert.Equal(new[] { "Command", "CommandCode", "DimensionFromStartEnd", "CommandTolerance", "CommandLength" }, changed);
     }
 
     private class NameById : INameProvider<Element>

@@ -1,6 +1,6 @@
 // Plain stand-in of the Revit host's failure processing (RevitAPI), not the real API: a
 // FailuresAccessor is made with its failure messages, each with its definition id and the
-// resolution types already attempted.
+// resolution types already attempted; a deleted warning leaves its messages.
 using System.Collections.Generic;
 using System.Linq;
 
@@ -18,7 +18,7 @@ namespace Autodesk.Revit.DB
 
     public enum FailureResolutionType { Default, DeleteElements, FixElements }
 
-    public enum FailureProcessingResult { Continue, WaitForUserInput }
+    public enum FailureProcessingResult { Continue, ProceedWithRollBack, WaitForUserInput }
 
     public class FailureMessageAccessor(FailureDefinitionId definitionId, params FailureResolutionType[] attemptedResolutionTypes)
     {
@@ -28,7 +28,9 @@ namespace Autodesk.Revit.DB
 
     public class FailuresAccessor(params FailureMessageAccessor[] failureMessages)
     {
-        public IList<FailureMessageAccessor> GetFailureMessages() => failureMessages.ToList();
+        private readonly List<FailureMessageAccessor> messages = failureMessages.ToList();
+        public IList<FailureMessageAccessor> GetFailureMessages() => messages.ToList();
+        public void DeleteWarning(FailureMessageAccessor message) => messages.Remove(message);
         public IList<FailureResolutionType> GetAttemptedResolutionTypes(FailureMessageAccessor message) => message.AttemptedResolutionTypes;
     }
 

@@ -8,14 +8,13 @@ namespace DraleNor.Revit.Extentions.Forms {
 			var failureMessageAccessors = failuresAccessor.GetFailureMessages();
 			foreach (var failureMessageAccessor in failureMessageAccessors) {
 				var attemptedResolutionTypes = failuresAccessor.GetAttemptedResolutionTypes(failureMessageAccessor);
-				// After three or more attempted resolution types on one failure, processing stops
-				// instead of trying another resolution.
+				// After three or more attempted resolution types on one failure, the transaction is
+				// rolled back instead of trying another resolution.
 				if (attemptedResolutionTypes.Count >= 3) {
 					TaskDialog.Show("Error", "Cannot resolve failures - transaction will be rolled back.");
-					return FailureProcessingResult.WaitForUserInput;
+					return FailureProcessingResult.ProceedWithRollBack;
 				}
-				// Returns on the first matching failure, so later messages go unexamined.
-				if (failureMessageAccessor.GetFailureDefinitionId() == BuiltInFailures.FamilyFailures.CannotMakeTypeCB) return FailureProcessingResult.WaitForUserInput;
+				if (failureMessageAccessor.GetFailureDefinitionId() == BuiltInFailures.FamilyFailures.CannotMakeTypeCB) failuresAccessor.DeleteWarning(failureMessageAccessor);
 			}
 			return FailureProcessingResult.Continue;
 		}

@@ -25,19 +25,20 @@ namespace DraleNor.ElementExtentions.StorageClasses.CNC.DataClasses
         CncCommand command;
 
         string commandCode = "";
-        public CncCommand Command { get => command; set => command = value; }
-        public string CommandCode { get => commandCode; set => commandCode = value; }
+        public CncCommand Command { get => command; set { command = value; OnPropertyChanged(nameof(Command)); } }
+        public string CommandCode { get => commandCode; set { commandCode = value; OnPropertyChanged(nameof(CommandCode)); } }
 
         double dimensionFromStartEnd;
-        public double DimensionFromStartEnd { get => dimensionFromStartEnd; set => dimensionFromStartEnd = value; }
+        public double DimensionFromStartEnd { get => dimensionFromStartEnd; set { dimensionFromStartEnd = value; OnPropertyChanged(nameof(DimensionFromStartEnd)); } }
 
         double commandTolerance;
-        public double CommandTolerance { get => commandTolerance; set => commandTolerance = value; }
+        public double CommandTolerance { get => commandTolerance; set { commandTolerance = value; OnPropertyChanged(nameof(CommandTolerance)); } }
 
         double commandLength;
-        public double CommandLength { get => commandLength; set => commandLength = value; }
+        public double CommandLength { get => commandLength; set { commandLength = value; OnPropertyChanged(nameof(CommandLength)); } }
 
         public event PropertyChangedEventHandler PropertyChanged;
+        void OnPropertyChanged(string propertyName) => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
 
     }
 }
