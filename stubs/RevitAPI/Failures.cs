@@ -1,6 +1,6 @@
 // Plain stand-in of the Revit host's failure processing (RevitAPI), not the real API: a
 // FailuresAccessor is made with its failure messages, each with its definition id and the
-// resolution types already attempted; a deleted warning leaves its messages.
+// resolution types already attempted; DeleteWarning removes a message from its list.
 using System.Collections.Generic;
 using System.Linq;
 
