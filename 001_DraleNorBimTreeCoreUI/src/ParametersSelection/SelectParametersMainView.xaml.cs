@@ -51,11 +51,11 @@ namespace DraleNor.BimTreeCore.UI.ParametersSelection
 
         #endregion Overrides
 
-        public void CloseView(bool b)
+        public void CloseView(bool dialogResult)
         {
             // Works only on a window opened with ShowDialog; assigning it starts closing, which
             // passes through ViewClosing.
-            DialogResult = b;
+            DialogResult = dialogResult;
             ((ViewModelBase) DataContext).Close -= CloseView;
             Close();
         }

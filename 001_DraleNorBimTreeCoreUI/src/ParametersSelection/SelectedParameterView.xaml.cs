@@ -27,7 +27,7 @@ namespace DraleNor.BimTreeCore.UI.ParametersSelection
                 if (sender is not DataGrid dg) return;
                 dg.SelectRowByKeyPress(e.Key);
             }
-            catch (Exception exception)
+            catch (Exception)
             {
             }
         }
@@ -42,7 +42,7 @@ namespace DraleNor.BimTreeCore.UI.ParametersSelection
                 if (sender is not DataGrid dg) return;
                 dg.SelectRowByKeyPress(e.Key);
             }
-            catch (Exception exception)
+            catch (Exception)
             {
             }
         }
