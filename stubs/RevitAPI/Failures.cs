@@ -18,7 +18,7 @@ namespace Autodesk.Revit.DB
 
     public enum FailureResolutionType { Default, DeleteElements, FixElements }
 
-    public enum FailureProcessingResult { Continue, ProceedWithRollBack, WaitForUserInput }
+    public enum FailureProcessingResult { Continue, ProceedWithRollBack }
 
     public class FailureMessageAccessor(FailureDefinitionId definitionId, params FailureResolutionType[] attemptedResolutionTypes)
     {
